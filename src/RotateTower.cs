@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class RotateTower : MonoBehaviour {
+    public GameObject obj;
   public float Speed = 40F;
     /// <summary>
     /// Holding X and Z together cancels out; deltaTime keeps Speed in degrees per second.

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public partial class Script : MonoBehaviour {
+    public GameObject obj;
     public float moveSpeed = 3F;
     public float turnSpeed = 40F;
 

@@ -2,6 +2,8 @@ using UnityEngine;
 
 public partial class ShotTank : MonoBehaviour
 {
+    public GameObject StartStwol;
+    public GameObject Bullet;
     // Update is called once per frame
     void Update()
     {
