@@ -10,10 +10,7 @@ public partial class ShotTank : MonoBehaviour
         // Fires once per release, not while held.
         if (Input.GetButtonUp("fier4"))
         {
-            Vector3 position = StartStwol.transform.position;
-            Quaternion rotation = StartStwol.transform.rotation;
-
-            GameObject bullet = Instantiate(Bullet, position, rotation);
+            GameObject bullet = Instantiate(Bullet, StartStwol.transform.position, StartStwol.transform.rotation);
 
             // Pushes along the muzzle's local right axis, so the barrel must point that way.
             bullet.GetComponent<Rigidbody>().AddForce(bullet.transform.right*30, ForceMode.Impulse);
